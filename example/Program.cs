@@ -1,4 +1,4 @@
-// The start: does the Unity player's part, a frame for each line read (a button, the marker's up axis or a key).
+// The start: does the Unity player's part, a frame for each line read: a button, the marker's up axis, or the key going down.
 using System;
 using System.Linq;
 using UnityEngine;
@@ -15,17 +15,15 @@ class Program {
 		string line;
 		while (!Application.isQuitting && (line = Console.ReadLine ()) != null) {
 			var axis = line.Split (' ');
-			Input.keyDown = null;
+			Input.keyDown = line;
 			if (new[] { "LoadAR", "GiroscopeMode", "ClassicMode", "LoadLevelTwo" }.Contains (line))
 				controller.SendMessage (line);
 			else if (axis.Length == 3 && axis.All (n => float.TryParse (n, out _)))
 				marker.transform.up = new Vector3 (float.Parse (axis[0]), float.Parse (axis[1]), float.Parse (axis[2]));
-			else
-				Input.keyDown = line;
 			marker.SendMessage ("Update");
 			controller.SendMessage ("Update");
 			Console.WriteLine ($"{Physics.gravity} {controller.Msp.RotateControl} AR:{controller.ARCam.enabled} Player:{controller.Player.activeSelf}"
-				+ $" OnTarget:{controller.ParentObject.transform.parent == controller.ImageTarget.transform} {Application.loadedLevelName}");
+				+ $" OnTarget:{controller.ParentObject.transform.parent == controller.ImageTarget.transform} Level:{Application.loadedLevelName}");
 		}
 	}
 }

@@ -28,14 +28,14 @@ public struct Vector3 {
 
 	public Vector3 normalized {
 		get {
-			float length = (float)System.Math.Sqrt (x * x + y * y + z * z);
+			float length = System.MathF.Sqrt (x * x + y * y + z * z);
 			return new Vector3 (x / length, y / length, z / length);
 		}
 	}
 
 	public static Vector3 operator * (Vector3 a, float d) => new Vector3 (a.x * d, a.y * d, a.z * d);
 
-	public override string ToString () => "(" + x + ", " + y + ", " + z + ")";
+	public override string ToString () => $"({x}, {y}, {z})";
 }
 
 public struct Quaternion {
