@@ -10,7 +10,7 @@ public class SwitchControllerScript : MonoBehaviour {
 	public Camera PlayerCam;
 	public Camera ARCam;
 	private Quaternion ArRot;
-	private bool saveArPos;
+	private bool arRotSaved;
 
 	// Use this for initialization
 	void Start () {
@@ -40,7 +40,7 @@ public class SwitchControllerScript : MonoBehaviour {
 	}
 
 	public void LoadAR(){
-		saveArPos = false;
+		arRotSaved = false;
 		TrueAR ();
 	}
   
@@ -58,9 +58,9 @@ public class SwitchControllerScript : MonoBehaviour {
 	void FalseAR(){
 		// Only the first switch after LoadAR records the rotation, so toggling between gyroscope
 		// and classic keeps it.
-		if (!saveArPos) {
+		if (!arRotSaved) {
 			ArRot = ParentObject.transform.rotation;
-			saveArPos = true;
+			arRotSaved = true;
 		}
 		ARCam.enabled=false;
 		Player.SetActive(true);
